@@ -9,7 +9,7 @@ namespace XCryptTest
         /// <summary>
         /// Count of timer ticks; EyesTimer fires every 1000 ms, so this is roughly elapsed seconds.
         /// </summary>
-        private int Interval = 0;
+        private int nTicks = 0;
         public int nWhat;
         public int rTop;
         public int rLeft;
@@ -21,7 +21,7 @@ namespace XCryptTest
 
         private void EyesTimer_Tick(object sender, EventArgs e)
         {
-            this.Interval++;
+            this.nTicks++;
             Random ran = new Random();
             // Next(3, 7) gives 3 to 6; a result of 5 or 6 is redrawn once, which biases the limit
             // toward 3 or 4. Being redrawn every tick, the close time varies per tick.
@@ -30,7 +30,7 @@ namespace XCryptTest
             // Pictures 7, 11 and 12 override the random draw with a fixed 12, so they stay about
             // 13 seconds.
             if (nWhat == 7 | nWhat == 12 | nWhat == 11) { nWhen = 12; }
-            if (this.Interval > nWhen) { Close(); }
+            if (this.nTicks > nWhen) { Close(); }
         }
 
         private void Eyes_Load(object sender, EventArgs e)
